@@ -1,0 +1,8 @@
+namespace ViewableCollectionDemo
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}
