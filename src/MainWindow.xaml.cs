@@ -10,9 +10,9 @@ namespace ViewableCollectionDemo
     {
         public MainWindow()
         {
-            // Loads the markup; the window sets no DataContext here, so bindings have no view
-            // model source.
+            // Loads the markup, then gives its bindings the view model as their source.
             InitializeComponent();
+            DataContext = new MainWindowViewModel();
         }
     }
 }
